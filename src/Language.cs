@@ -1344,12 +1344,10 @@ namespace Multilanguage
                             // classes with only parameterised constructors, and constructors that
                             // throw all raise an exception here. The catch then skips that type
                             // without any report.
-                            Object obj = (Object)Activator.CreateInstance(types[i]);
-
                             // The cast throws InvalidCastException for a class that passed the
                             // name check but does not implement this exact interface. The catch
                             // below swallows it.
-                            IShowLanguage language = (IShowLanguage)obj;
+                            IShowLanguage language = (IShowLanguage)Activator.CreateInstance(types[i]);
                             if (language != null)
                             {
                                 list.Add(language);
