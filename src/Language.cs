@@ -51,8 +51,8 @@ namespace Multilanguage
                     // first GetString throws MissingManifestResourceException instead of returning
                     // text.
                     global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Multilanguage.English", typeof(English).Assembly);
-                    // Only the first successful creation is stored. Later reads reuse it, so
-                    // resource lookups from this instance share one cache.
+                    // Once stored, the manager is reused by later reads, so resource lookups
+                    // from this instance share one cache.
                     resourceMan = temp;
                 }
                 return resourceMan;
